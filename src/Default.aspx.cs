@@ -14,6 +14,7 @@ using System.Security.Cryptography;
 public partial class ManageSite_Default : System.Web.UI.Page
 {
     protected string type;
+    B_Admin ba;
 
     public ManageSite_Default()
     {

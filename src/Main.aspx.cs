@@ -11,6 +11,7 @@ using EvreTix.Model;
 using EvreTix.Components;
 public partial class ManageSite_Main : System.Web.UI.Page
 {
+    B_Admin ba;
     public ManageSite_Main()
     {
         ba = new B_Admin();//--------实例化管理员BLL引用
