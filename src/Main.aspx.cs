@@ -21,9 +21,6 @@ public partial class ManageSite_Main : System.Web.UI.Page
         // AdminName is read straight off the returned login object, so this page depends on a
         // signed-in administrator being available here.
         ltlUserName.Text = ba.GetAdminLogin().AdminName;//------登录管理员名称
-        string hxbb = "(当前版本号:v5.0，数据库引擎：Microsoft SQL Server 2000及更高版本)";
-        hxbb = StringHelper.Base64StringEncode(hxbb);
-        // The label shows the decoded text from Versoin, not the local hxbb value.
         Version.Text = Versoin;
     }
 
