@@ -21,7 +21,7 @@ public partial class ManageSite_Main : System.Web.UI.Page
         // AdminName is read straight off the returned login object, so this page depends on a
         // signed-in administrator being available here.
         ltlUserName.Text = ba.GetAdminLogin().AdminName;//------登录管理员名称
-        Version.Text = Versoin;
+        Version.Text = VersionText;
     }
 
         /// <summary>
@@ -33,7 +33,7 @@ public partial class ManageSite_Main : System.Web.UI.Page
         return SiteConfig.SiteInfo.SiteName;
     }
 
-    public string Versoin
+    public string VersionText
     {
         get
         {
