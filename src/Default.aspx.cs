@@ -28,7 +28,7 @@ public partial class ManageSite_Default : System.Web.UI.Page
         type = SiteConfig.SiteInfo.SiteName;
         #region 判断管理员是否非法登录
         // Runs on every request, postbacks included, after type is set.
-        ba.CheckMulitLogin();
+        ba.CheckMultiLogin();
         #endregion
     }
     protected string GetSID()

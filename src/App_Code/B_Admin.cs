@@ -18,7 +18,7 @@ namespace EvreTix.BLL
             return info;
         }
 
-        public void CheckMulitLogin()
+        public void CheckMultiLogin()
         {
             if (GetAdminLogin() == null)
             {
